@@ -10,7 +10,7 @@ namespace ABB.Robotics.SDK.Views
     /// The base wrapper loads the screen from this library file and type name, so both strings must
     /// match the deployed assembly.
     /// </summary>
-    public TpsViewSyncroWeld():base("TpsViewSyncoWeld.dll", "TpsViewSyncroWeld.TpsViewSyncroWeld")
+    public TpsViewSyncroWeld():base("TpsViewSyncroWeld.dll", "TpsViewSyncroWeld.TpsViewSyncroWeld")
         {}
 
     /// <summary>
